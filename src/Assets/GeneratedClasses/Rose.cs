@@ -1,0 +1,66 @@
+using UnityEngine;
+
+public class Rose : BlockData
+{
+    public override ushort blockID
+    {
+        get { return 699; }
+    }
+    public override string blockName
+    {
+        get { return "Rose"; }
+    }
+    public override BlockType blockType
+    {
+        get { return BlockType.wood; }
+    }
+    public override SoundType soundType
+    {
+        get { return SoundType.grass; }
+    }
+    public override float digTime
+    {
+        get { return -69f; }
+    }
+    public override bool canBePlacedOn
+    {
+        get { return true; }
+    }
+    public override bool erodable
+    {
+        get { return true; }
+    }
+    public override bool solid
+    {
+        get { return false; }
+    }
+    public override MeshUVSet UVSet
+    {
+        get
+        {
+            var setting = new MeshUVSet();
+            setting.PX_X = 10; setting.PX_Y = 10;
+            setting.NX_X = 10; setting.NX_Y = 10;
+            setting.PY_X = 10; setting.PY_Y = 10;
+            setting.NY_X = 10; setting.NY_Y = 10;
+            setting.PZ_X = 10; setting.PZ_Y = 10;
+            setting.NZ_X = 10; setting.NZ_Y = 10;
+            return setting;
+        }
+    }
+
+    public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        if (GlobalRuntimeValues.seasonId == 2)
+        {
+            var block = BlockIndex.Get(704);
+            block.Draw(chunk, x, y, z);
+            return;
+        }
+        BaseMeshing.StrateCross(chunk, x, y, z, UVSet);
+    }
+    public override void SingleVoxelDraw(Mesh mesh)
+    {
+        SVBaseMeshing.StrateCross(mesh, UVSet);
+    }
+}

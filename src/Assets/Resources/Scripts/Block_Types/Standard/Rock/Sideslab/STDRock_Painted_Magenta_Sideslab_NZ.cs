@@ -1,0 +1,7 @@
+public class STDRock_Painted_Magenta_Sideslab_NZ : STDRock_Painted_Magenta_Sideslab_PX
+{
+    public override ushort blockID => 511;
+    public override Recipe[] recipes => null;
+
+    public override void Draw(Chunk chunk, int x, int y, int z) { BaseMeshing.SideHalfBlock_NZ(chunk, x, y, z, UVSet); }
+}

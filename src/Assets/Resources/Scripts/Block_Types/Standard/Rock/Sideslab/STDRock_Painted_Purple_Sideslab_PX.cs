@@ -1,0 +1,41 @@
+using UnityEngine;
+
+public class STDRock_Painted_Purple_Sideslab_PX : STDRock_Painted_Purple
+{
+    public override ushort blockID => 550;
+    public override string blockName => "Purple Painted Rock Sideslab";
+    public override bool solid => false;
+
+    public override Recipe[] recipes => new[]{
+        new Recipe(){ name = "STDRock_Painted_Purple_Sideslab",
+            a1 = 540, a2 = 0, a3 = 0,
+            b1 = 540, b2 = 0, b3 = 0,
+            c1 = 540, c2 = 0, c3 = 0,
+            result = StandardItems.BlockStack(550, 3) }
+    };
+    public override Result[] results => null;
+    public override Output[] outputs => null;
+
+    public override void Draw(Chunk chunk, int x, int y, int z) { BaseMeshing.SideHalfBlock_PX(chunk, x, y, z, UVSet); }
+    public override void SingleVoxelDraw(Mesh mesh) { SVBaseMeshing.SideHalfBlock(mesh, UVSet); }
+    public override ushort HeightDirectionCheck(float height, float yPos, string direction)
+    {
+        switch (direction) {
+            case "n":
+            case "ne":
+                return 552;
+            case "e":
+            case "se":
+                return 550;
+            case "s":
+            case "sw":
+                return 553;
+            case "w":
+            case "nw":
+                return 551;
+            default:
+                return blockID;
+        }
+    }
+    public override Item CollectResult() { return StandardItems.BlockStack(550, 1); }
+}

@@ -1,0 +1,7 @@
+public class STDRock_Painted_Purple_Sideslab_PZ : STDRock_Painted_Purple_Sideslab_PX
+{
+    public override ushort blockID => 552;
+    public override Recipe[] recipes => null;
+
+    public override void Draw(Chunk chunk, int x, int y, int z) { BaseMeshing.SideHalfBlock_PZ(chunk, x, y, z, UVSet); }
+}

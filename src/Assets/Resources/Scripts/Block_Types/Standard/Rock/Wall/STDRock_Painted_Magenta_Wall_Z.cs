@@ -1,0 +1,7 @@
+public class STDRock_Painted_Magenta_Wall_Z : STDRock_Painted_Magenta_Wall_X
+{
+    public override ushort blockID => 507;
+    public override Recipe[] recipes => null;
+
+    public override void Draw(Chunk chunk, int x, int y, int z) { BaseMeshing.Wall_Z(chunk, x, y, z, UVSet, blockID); }
+}

@@ -1,0 +1,12 @@
+public class BeckRock_Wall_Z : BeckRock_Wall_X {
+
+	public override ushort blockID{
+		get{
+			return 134;
+		}
+	}
+	public override Recipe[] recipes{ get { return null; } }
+	public override void Draw(Chunk chunk, int x, int y, int z){
+		BaseMeshing.Wall_Z(chunk, x, y, z, UVSet, blockID);
+	}
+}

@@ -1,0 +1,12 @@
+public class BeckRock_Sideslab_NZ : BeckRock_Sideslab_PX {
+
+	public override ushort blockID{
+		get{
+			return 140;
+		}
+	}
+	public override Recipe[] recipes{ get { return null; } }
+	public override void Draw(Chunk chunk, int x, int y, int z){
+		BaseMeshing.SideHalfBlock_NZ(chunk, x, y, z, UVSet);
+	}
+}

@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class YewPlank_Slab_NY : YewPlank_Slab_PY
+{
+	public override ushort blockID
+	{
+		get
+		{
+			return 86;
+		}
+	}
+
+	public override Recipe[] recipes
+	{
+		get
+		{
+			return null;
+		}
+	}
+
+	public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        BaseMeshing.HalfBlock_Lower(chunk, x, y, z, UVSet);
+    }
+	
+	public override void SingleVoxelDraw(Mesh mesh)
+    {
+        SVBaseMeshing.HalfBlock_Lower(mesh, UVSet);
+    }
+}

@@ -1,0 +1,23 @@
+public class YewPlank_Stairs_PZ : YewPlank_Stairs_PX
+{
+	public override ushort blockID
+	{
+		get
+		{
+			return 89;
+		}
+	}
+
+	public override Recipe[] recipes
+	{
+		get
+		{
+			return null;
+		}
+	}
+
+	public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        BaseMeshing.StairBlock_PZ(chunk, x, y, z, UVSet);
+    }
+}

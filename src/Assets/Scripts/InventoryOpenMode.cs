@@ -1,0 +1,10 @@
+public enum InventoryOpenMode
+{
+    Default,
+    Crafting,
+    Chest,
+    Toolbench,
+    Forge,
+    Corpse,
+    Paintbench
+}

@@ -1,0 +1,12 @@
+public enum SoundType
+{
+    stone,
+    grass,
+    gravel,
+    wood,
+    slime,
+    water,
+    snow,
+    sand,
+    unknown
+}

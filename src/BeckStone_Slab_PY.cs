@@ -1,0 +1,52 @@
+using UnityEngine;
+
+public class BeckStone_Slab_PY : BeckStone {
+
+	public override ushort blockID{
+		get{
+			return 142;
+		}
+	}
+	public override string blockName{
+		get{
+			return "Beck Stone Slab";
+		}
+	}
+	public override bool solid{
+		get{
+			return false;
+		}
+	}
+	public override Recipe[] recipes{
+		get{
+			return new Recipe[]{
+				new Recipe(){
+					name = "BeckStone_Slab",
+					a1 = 0   ,a2 = 0  ,a3 = 0 ,
+					b1 = 0   ,b2 = 0  ,b3 = 0 ,
+					c1 = 50  ,c2 = 50 ,c3 = 50,
+					result = StandardItems.BlockStack(143, 3)
+				}
+			};
+		}
+	}
+	public override Result[] results{ get{ return null; } }
+	public override Output[] outputs{ get{ return null; } }
+	public override void Draw(Chunk chunk, int x, int y, int z){
+		BaseMeshing.HalfBlock_Upper(chunk, x, y, z, UVSet);
+	}
+	public override void SingleVoxelDraw(Mesh mesh){
+		SVBaseMeshing.HalfBlock_Upper(mesh, UVSet);
+	}
+	public override ushort HeightDirectionCheck(float height, float yPos, string direction){
+		if(height > yPos)
+			return 142;
+		return 143;
+	}
+	//====================================
+	//Dig Returns
+	//====================================
+	public override Item CollectResult(){
+		return StandardItems.BlockStack(143, 1);
+	}
+}

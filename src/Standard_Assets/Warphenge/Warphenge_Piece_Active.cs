@@ -1,0 +1,25 @@
+using UnityEngine;
+
+// This block is associated with the following mods : Warphenge
+
+public class Warphenge_Piece_Active : BlockData
+{
+    public override ushort blockID { get { return 905; } } // ID of Unique Block. Id must be unique having in mind the mod order and the whole world mods set. In case of mod replacement, still the ids must be related to the mod it was first implement in the world
+    public override string blockName { get { return "Activated Warphenge Piece"; } } // The name of the block. Must be given a name even though it is a texture replacement of another block
+
+
+    public override BlockType blockType { get { return BlockType.stone; } } // The type of the block. Different object are standardly aggregated into category. Event if the object is unlisted, it will still act as the parent object it comes from
+    public override SoundType soundType { get { return SoundType.stone; } } // The type of sound it makes when walked on or destroyed. This determine the music played
+    public override float digTime { get { return 128f; } } // Time it takes for object to be destroyed, if played solicittly this is how much time should pass with constant mouse left input on object
+
+    public override MeshUVSet UVSet { get { return new MeshUVSet() { PX_X = 2, PX_Y = 19, NX_X = 2, NX_Y = 19, PY_X = 2, PY_Y = 19, NY_X = 2, NY_Y = 19, PZ_X = 2, PZ_Y = 19, NZ_X = 2, NZ_Y = 19 }; } }
+
+
+    #region HANDLE
+
+    public override Item CollectResult() // This determine what happens when the block has digtime equals zero while left clicking
+    {
+        return StandardItems.BlockStack(904, 1);
+    }
+    #endregion    
+}

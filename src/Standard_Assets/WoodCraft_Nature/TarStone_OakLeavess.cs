@@ -1,0 +1,69 @@
+using UnityEngine;
+
+// This block is associated with the following mods : TarStone
+
+public class OakLeaves : BaseLeaves
+{
+    public override ushort blockID { get { return 234; } } // ID of Unique Block. Id must be unique having in mind the mod order and the whole world mods set. In case of mod replacement, still the ids must be related to the mod it was first implement in the world
+    public override string blockName { get { return "Oak Leaves"; } } // The name of the block. Must be given a name even though it is a texture replacement of another block
+
+    public override MeshUVSet UVSet { get { return new MeshUVSet() { PX_X = 5, PX_Y = 2, NX_X = 5, NX_Y = 2, PY_X = 5, PY_Y = 2, NY_X = 5, NY_Y = 2, PZ_X = 5, PZ_Y = 2, NZ_X = 5, NZ_Y = 2 }; } }
+
+    #region HANDLE
+
+
+    public override Item CollectResult() // This determine what happens when the block has digtime equals zero while left clicking
+    {
+        int random = Random.Range(0, 8);
+        if (random == 0)
+        {
+            random = Random.Range(0, 16);
+            switch (random)
+            {
+                case 0:
+                    return StandardItems.BlockStack(746, 1);
+                case 1:
+                    return StandardItems.BlockStack(748, 1);
+                case 2:
+                    return StandardItems.BlockStack(747, 1);
+                case 3:
+                    return StandardItems.BlockStack(754, 1);
+                default:
+                    return StandardItems.BlockStack(752, 1);
+            }
+        }
+        else
+        {
+            return StandardItems.BlockStack(blockID, 1);
+        }
+    }
+
+    #endregion    
+}
+
+public class OakLog : BaseLog
+{
+    public override ushort blockID { get { return 235; } } // ID of Unique Block. Id must be unique having in mind the mod order and the whole world mods set. In case of mod replacement, still the ids must be related to the mod it was first implement in the world
+    public override string blockName { get { return "Oak Log"; } } // The name of the block. Must be given a name even though it is a texture replacement of another block
+
+    public override MeshUVSet UVSet { get { return new MeshUVSet() { PX_X = 5, PX_Y = 0, NX_X = 5, NX_Y = 0, PY_X = 5, PY_Y = 1, NY_X = 5, NY_Y = 1, PZ_X = 5, PZ_Y = 0, NZ_X = 5, NZ_Y = 0 }; } }
+
+    #region HANDLE
+
+
+    #endregion    
+}
+
+public class Sapling_Oak : BaseSapling
+{
+    public override ushort blockID { get { return 752; } } // ID of Unique Block. Id must be unique having in mind the mod order and the whole world mods set. In case of mod replacement, still the ids must be related to the mod it was first implement in the world
+    public override string blockName { get { return "Oak Sapling"; } } // The name of the block. Must be given a name even though it is a texture replacement of another block
+
+
+    public override MeshUVSet UVSet { get { return new MeshUVSet() { PX_X = 11, PX_Y = 1, NX_X = 11, NX_Y = 1, PY_X = 11, PY_Y = 1, NY_X = 11, NY_Y = 1, PZ_X = 11, PZ_Y = 1, NZ_X = 11, NZ_Y = 1 }; } }
+
+    #region HANDLE
+
+
+    #endregion    
+}

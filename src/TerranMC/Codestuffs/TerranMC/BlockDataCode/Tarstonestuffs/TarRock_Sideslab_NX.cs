@@ -1,0 +1,27 @@
+using UnityEngine;
+
+
+public class TarRock_Sideslab_NX : TarRock_Sideslab_PX
+{
+    public override ushort blockID
+    {
+        get
+        {
+            return 804;
+        }
+    }
+
+    public override Recipe[] recipes
+    {
+        get
+        {
+            return null;
+        }
+    }
+
+    public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        BaseMeshing.SideHalfBlock_NX(chunk, x, y, z, UVSet);
+    }
+
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+
+public class TarRock_Sideslab_PZ : TarRock_Sideslab_PX
+{
+    public override ushort blockID
+    {
+        get
+        {
+            return 805;
+        }
+    }
+
+    public override Recipe[] recipes
+    {
+        get
+        {
+            return null;
+        }
+    }
+
+    public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        BaseMeshing.SideHalfBlock_PZ(chunk, x, y, z, UVSet);
+    }
+
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+
+public class TarRock_Wall_Z : TarRock_Wall_X
+{
+
+    public override ushort blockID
+    {
+        get
+        {
+            return 802;
+        }
+    }
+
+    public override Recipe[] recipes
+    {
+        get
+        {
+            return null;
+        }
+    }
+
+    public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        BaseMeshing.Wall_Z(chunk, x, y, z, UVSet, blockID);
+    }
+
+}

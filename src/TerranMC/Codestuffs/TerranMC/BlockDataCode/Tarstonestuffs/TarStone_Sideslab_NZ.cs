@@ -1,0 +1,27 @@
+using UnityEngine;
+
+
+public class TarStone_Sideslab_NZ : TarStone_Sideslab_PX
+{
+    public override ushort blockID
+    {
+        get
+        {
+            return 792;
+        }
+    }
+
+    public override Recipe[] recipes
+    {
+        get
+        {
+            return null;
+        }
+    }
+
+    public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        BaseMeshing.SideHalfBlock_NZ(chunk, x, y, z, UVSet);
+    }
+
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+
+
+public class TarStone_Slab_NY : TarStone_Slab_PY
+{
+
+    public override ushort blockID
+    {
+        get
+        {
+            return 781;
+        }
+    }
+
+    public override Recipe[] recipes
+    {
+        get
+        {
+            return null;
+        }
+    }
+
+    public override void Draw(Chunk chunk, int x, int y, int z)
+    {
+        BaseMeshing.HalfBlock_Lower(chunk, x, y, z, UVSet);
+    }
+
+    public override void SingleVoxelDraw(Mesh mesh)
+    {
+        SVBaseMeshing.HalfBlock_Lower(mesh, UVSet);
+    }
+
+}
