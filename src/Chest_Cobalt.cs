@@ -39,7 +39,7 @@ public class Chest_Cobalt : BlockData {
 		}
 	}
 	public override bool Interactable(int x, int y, int z, ushort blockID){
-		GlobalRuntimeValues.currentChestLoc = new Kiera3(x, y, z);
+		GlobalRuntimeValues.currentChestLoc = new Valvaria3(x, y, z);
 		NetworkMessenger.GetChest(x, y, z);
 		return true;
 	}

@@ -1,4 +1,5 @@
 using MigblockClient.Helix;
+using FloatingOrigin = MigblockClient.Helix.FloatingOrigin;
 using UnityEngine;
 
 public class LocalPlayerPosSync : MonoBehaviour

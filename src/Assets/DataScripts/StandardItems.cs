@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public static class StandardItems
+public static partial class StandardItems
 {
     public static Item Unknown()
     {

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using MigblockClient.Helix;
+using FloatingOrigin = MigblockClient.Helix.FloatingOrigin;
 
 public class Bullet : MonoBehaviour
 {

@@ -1,5 +1,6 @@
 using UnityEngine;
 using MigblockClient.Helix;
+using FloatingOrigin = MigblockClient.Helix.FloatingOrigin;
 
 [RequireComponent(typeof(CharacterController))]
 public class PlayerMovement : MonoBehaviour

@@ -1,5 +1,6 @@
 using UnityEngine;
 using MigblockClient.Helix;
+using FloatingOrigin = MigblockClient.Helix.FloatingOrigin;
 
 public class ProjectileManager : MonoBehaviour
 {

@@ -1518,6 +1518,8 @@ public class STDRock_Painted_Aqua_Wall_Z : STDRock_Painted_Aqua_Wall_X
     }
 }
 
+// Duplicate copy: the fuller STDRock_Painted_Black set stands in src/Script/BlockData/Blocks/01_01_Seen_2_RockPaint.cs.
+#if MIGBLOCK_DUPLICATE_COPY
 public class STDRock_Painted_Black : BlockData
 {
     public override ushort blockID
@@ -1728,3 +1730,4 @@ public class STDRock_Painted_Black_Sideslab_PX : STDRock_Painted_Black
         return StandardItems.BlockStack(522);
     }
 }
+#endif

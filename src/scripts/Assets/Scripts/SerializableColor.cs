@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-[Serializable]
+namespace Serializables { [Serializable]
 public struct SerializableColor {
 	public int r;
 	public int g;
@@ -48,4 +48,4 @@ public struct SerializableColor {
 	public static bool operator !=(SerializableColor left, SerializableColor right) {
 		return !(left == right);
 	}
-}
+} }

@@ -1,5 +1,5 @@
 using UnityEngine;
-using Helix;
+using static Helix;
 
 public class Gemstone : ApparatusData {
 	public override ushort itemID {

@@ -1,5 +1,5 @@
 using UnityEngine;
-using Helix;
+using static Helix;
 
 public class Gold_Ingot : ApparatusData {
 	public override ushort itemID {

@@ -325,7 +325,7 @@ public override Recipe[] recipes {
 				c2 = 652, 
 				c3 = 652,
 
-					result = StandardItems.BlockStack(blockID + 1, 3)
+					result = StandardItems.BlockStack((ushort)(blockID + 1), 3)
 				}
 			};
 		}
