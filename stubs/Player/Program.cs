@@ -13,6 +13,7 @@ public static class Program
     {
         Host.sceneComposer = name =>
         {
+            loaded = true;
             switch (name)
             {
                 case "Menu": MenuScene.Compose(); break;
@@ -21,6 +22,7 @@ public static class Program
             }
         };
 
+        System.IO.Directory.CreateDirectory("data");
         SceneManager.LoadScene("Menu");
         Host.RunFrame();
         Host.RunFrame();
@@ -38,9 +40,13 @@ public static class Program
         Environment.Exit(0);
     }
 
+    static bool loaded;
+
+    // A scene loaded in these frames gets its first frame (Start) too, as a user sees it only after that
     static void Frames(int n)
     {
         for (int i = 0; i < Math.Max(n, 1); i++) Host.RunFrame();
+        if (loaded) { loaded = false; Host.RunFrame(); }
     }
 
     static void Run(string line)
@@ -90,10 +96,15 @@ public static class Program
             case "rclick":
             case "hover":
             {
-                if (w.Length < 2 || w.Length > 3) break;
+                if (w.Length < 2) break;
+                // names may hold spaces (e.g. "Slot: 3"): the whole rest is the name unless it ends in a number n
+                string name = line.Substring(w[0].Length).Trim();
                 n = 0;
-                if (w.Length == 3 && !int.TryParse(w[2], out n)) break;
-                GameObject go = Find(w[1], n);
+                if (Host.ActiveObjects(name).Count == 0 && w.Length > 2 && int.TryParse(w[w.Length - 1], out n))
+                {
+                    name = name.Substring(0, name.LastIndexOf(' ')).Trim();
+                }
+                GameObject go = Find(name, n);
                 if (go == null) return;
                 if (w[0] == "hover") Host.Hover(go);
                 else Host.Click(go, w[0] == "click" ? PointerEventData.InputButton.Left : PointerEventData.InputButton.Right);
@@ -134,6 +145,18 @@ public static class Program
                 Frames(1);
                 Host.SetAxis("Mouse X", 0);
                 Host.SetAxis("Mouse Y", 0);
+                return;
+            }
+
+            case "slide":
+            {
+                if (w.Length != 3 || !float.TryParse(w[2], out float v)) break;
+                GameObject go = Find(w[1], 0);
+                if (go == null) return;
+                Slider s = go.GetComponent<Slider>();
+                if (s == null) { Console.WriteLine("no such object: " + w[1]); return; }
+                s.value = v;
+                Frames(1);
                 return;
             }
 

@@ -179,7 +179,7 @@ class Session
                 break;
             case 5:
                 Console.WriteLine("chat " + username + ": " + Text(4));
-                Server.SendAll(6, Rest(4));
+                Server.SendAll(6, Encoding.ASCII.GetBytes(username + ": " + Text(4)));
                 break;
             case 33:
                 Console.WriteLine("death " + username + " " + Text(4));
