@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -13,26 +12,9 @@ namespace Migblock.Tests;
 [Collection("servers")]
 public class GameTests
 {
-    static string NewPlayerFolder(string settings)
-    {
-        string folder = PlayerRun.NewFolder();
-        File.WriteAllText(Path.Combine(folder, "settings.cfg"), "RENDER_DISTANCE:4\n" + settings);
-        return folder;
-    }
-
-    // The blocks of output that each `screen` printed (from its scene-name line to the next one)
-    static List<string> Screens(string output)
-    {
-        var screens = new List<string>();
-        foreach (string line in output.Split('\n'))
-        {
-            if (line == "Game" || line == "Menu") screens.Add("");
-            else if (screens.Count > 0) screens[^1] += line + "\n";
-        }
-        return screens;
-    }
-
-    static readonly string[] NewWorld = { "type newWorld_Name W", "type newWorld_Seed 42", "click CreateWorld" };
+    static string NewPlayerFolder(string settings) => GameRun.NewPlayerFolder(settings);
+    static List<string> Screens(string output) => GameRun.Screens(output);
+    static readonly string[] NewWorld = GameRun.NewWorld;
 
     [Fact]
     public void PlayWorld_LoadsAndDraws_WalkDigPlaceJump_CameraView_Ping()
@@ -59,31 +41,11 @@ public class GameTests
         Assert.Contains("ping from 1", output);
     }
 
-    // Player data as the server keeps it (id 9: GZip of the BinaryFormatter PlayerData): standing at the spawn, holding
-    // three dirt blocks (hotbar key 9) and four lower stone-brick slabs (key 8)
-    static void GivePlayerData(string file)
-    {
-        var inventory = new List<byte>();
-        foreach (Item item in new[] { StandardItems.BlockStack(2, 3), StandardItems.BlockStack(570, 4) })
-        {
-            byte[] bytes = ItemDataSerializer.GetByteArray(item);
-            inventory.AddRange(BitConverter.GetBytes((ushort)bytes.Length));
-            inventory.AddRange(bytes);
-        }
-        var data = new PlayerData { pos = new UnityEngine.Vector3(0, 82, 0), inventoryData = inventory.ToArray(), playerHealth = 32, playerHunger = 20 };
-        var ms = new MemoryStream();
-#pragma warning disable SYSLIB0011
-        new BinaryFormatter().Serialize(ms, data);
-#pragma warning restore SYSLIB0011
-        Directory.CreateDirectory(Path.GetDirectoryName(file));
-        File.WriteAllBytes(file, CompressionUtility.GZipCompression.Compress(ms.ToArray()));
-    }
-
     [Fact]
     public void PlayerData_RestoredAndSaved_SlabVariantPlaced_WrongPasswordRefused()
     {
         string folder = NewPlayerFolder("");
-        GivePlayerData(Path.Combine(folder, "saves/W/playerdata/Player.dat"));
+        GameRun.GivePlayerData(Path.Combine(folder, "saves/W/playerdata/Player.dat"), StandardItems.BlockStack(2, 3), StandardItems.BlockStack(570, 4));
         string first = PlayerRun.Run(folder, "click PlayWorld", "wait 200", "screen",
             "key Alpha9", "look 0 -6.5217391", "mouse 1", "wait 5",        // a dirt block on the grass 2 ahead
             "key Alpha8", "look 0 2.2463768", "mouse 1", "wait 5",         // a slab against its side, above its middle
@@ -105,62 +67,11 @@ public class GameTests
         Assert.Contains("errorScreen_text: Wrong password", Screens(third)[0]);
     }
 
-    // A process driven line by line, its output collected as it comes
-    sealed class Live : IDisposable
-    {
-        readonly Process process;
-        readonly List<string> lines = new List<string>();
-
-        public Live(string folder, params string[] args)
-        {
-            var info = new ProcessStartInfo("dotnet") { WorkingDirectory = folder, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
-            foreach (string a in args) info.ArgumentList.Add(a);
-            process = Process.Start(info);
-            process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
-            process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-        }
-
-        public string Output { get { lock (lines) return string.Join("\n", lines); } }
-
-        public void Send(params string[] commands)
-        {
-            foreach (string c in commands) process.StandardInput.WriteLine(c);
-            process.StandardInput.Flush();
-        }
-
-        public void WaitFor(string text)
-        {
-            for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < 30; Thread.Sleep(50))
-                if (Output.Contains(text)) return;
-            Assert.Fail("never printed: " + text + "\n" + Output);
-        }
-
-        public bool Exited(int ms) => process.WaitForExit(ms);
-
-        public void Dispose()
-        {
-            if (!process.HasExited) process.Kill(true);
-            process.Dispose();
-        }
-    }
-
-    static int FreePort(bool udp)
-    {
-        if (udp) { using var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)); return ((IPEndPoint)u.Client.LocalEndPoint).Port; }
-        var t = new TcpListener(IPAddress.Loopback, 0);
-        t.Start();
-        int port = ((IPEndPoint)t.LocalEndpoint).Port;
-        t.Stop();
-        return port;
-    }
-
     [Fact]
     public void JoinServer_TwoPlayersSeeAndHitEachOther_Chat_Disconnect()
     {
         string serverFolder = PlayerRun.NewFolder();
-        int port = FreePort(false), udpPort = FreePort(true);
+        int port = GameRun.FreePort(false), udpPort = GameRun.FreePort(true);
         File.WriteAllText(Path.Combine(serverFolder, "server-properties.ucsd"),
             "HOST_ADDRESS:127.0.0.1\nHOST_PORT:" + port + "\nHOST_UDP_PORT:" + udpPort + "\nWORLD_NAME:world\n");
         string serverDll = Path.Combine(Path.GetDirectoryName(PlayerRun.PlayerDll), "InternalServer/migblock-server.dll");
