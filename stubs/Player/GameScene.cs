@@ -288,7 +288,8 @@ public static class GameScene
         survivorHUD.breathBar.maxValue = 8;
         survivorHUD.gameOverScreen = Hidden("gameOverScreen", canvas);
         MakeText("gameOverText", survivorHUD.gameOverScreen, "You died!");
-        MakeButton("Respawn", survivorHUD.gameOverScreen, survivorHUD.Respawn);
+        // the button's second listener hides the game-over screen (SurvivorHUD.Respawn does not)
+        MakeButton("Respawn", survivorHUD.gameOverScreen, () => { survivorHUD.Respawn(); survivorHUD.gameOverScreen.SetActive(false); });
         SurvivorChecks checks = Manager<SurvivorChecks>(root);
         checks.drownEffect = Hidden("drownEffect", hud);
         checks.smotherEffect = Hidden("smotherEffect", hud);
@@ -393,6 +394,7 @@ public static class GameScene
         toolbench.combineSlot = Slot<ToolbenchCombineSlot>("combineSlot", bench);
         toolbench.lvltxt = MakeText("lvltxt", bench);
         toolbench.tooPowerfulDisplay = Hidden("tooPowerfulDisplay", bench);
+        MakeText("tooPowerfulText", toolbench.tooPowerfulDisplay, "Too powerful for this bench");
         toolbench.upgradeDisplay = Hidden("upgradeDisplay", bench);
         toolbench.upgradeInfo = MakeText("upgradeInfo", toolbench.upgradeDisplay);
         MakeButton("UpgradeBench", toolbench.upgradeDisplay, toolbench.UpgradeBench);
@@ -406,6 +408,7 @@ public static class GameScene
         forge.outSlot = Slot<ForgeOutSlot>("outSlot", forgeDisplay);
         forge.lvltxt = MakeText("lvltxt", forgeDisplay);
         forge.tooPowerfulDisplay = Hidden("tooPowerfulDisplay", forgeDisplay);
+        MakeText("tooPowerfulText", forge.tooPowerfulDisplay, "Too powerful for this forge");
         forge.upgradeDisplay = Hidden("upgradeDisplay", forgeDisplay);
         forge.upgradeInfo = MakeText("upgradeInfo", forge.upgradeDisplay);
         MakeButton("UpgradeForge", forge.upgradeDisplay, forge.UpgradeForge);

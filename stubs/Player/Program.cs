@@ -22,6 +22,12 @@ public static class Program
             }
         };
 
+        // Remote control (MOVE_MODE 1) listens on this machine only: 127.0.0.1 at a port of RemoteRecv's range,
+        // in place of the machine's network address that RemoteRecv.GenerateAddress would take
+        RemoteRecv.recvAddress = "127.0.0.1";
+        RemoteRecv.recvPort = UnityEngine.Random.Range(2222, 3333);
+        RemoteRecv.generated = true;
+
         System.IO.Directory.CreateDirectory("data");
         SceneManager.LoadScene("Menu");
         Host.RunFrame();
@@ -145,6 +151,16 @@ public static class Program
                 Frames(1);
                 Host.SetAxis("Mouse X", 0);
                 Host.SetAxis("Mouse Y", 0);
+                return;
+            }
+
+            // the mouse wheel (axis "Mouse ScrollWheel") for one frame: hotbar selection (E2)
+            case "scroll":
+            {
+                if (w.Length != 2 || !float.TryParse(w[1], out float d)) break;
+                Host.SetAxis("Mouse ScrollWheel", d);
+                Frames(1);
+                Host.SetAxis("Mouse ScrollWheel", 0);
                 return;
             }
 

@@ -99,6 +99,8 @@ namespace UnityEngine
         public static void Quit()
         {
             foreach (MonoBehaviour m in objects.ToList().SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList()) Call(m, "OnApplicationQuit");
+            // then, as Unity does on quitting, every object is destroyed (OnDestroy)
+            foreach (GameObject go in objects.Where(g => g.transform.parentT == null).ToList()) DestroyNow(go);
         }
 
         // ---- lifecycle ----

@@ -32,7 +32,13 @@ public static class GameRun
 
     // Player data as the server keeps it (id 9: GZip of the BinaryFormatter PlayerData): standing at the spawn, holding
     // the items in the first slots (the first at hotbar key 9, the next at key 8, ...)
-    public static void GivePlayerData(string file, params Item[] items)
+    public static void GivePlayerData(string file, params Item[] items) => GivePlayerData(file, 20, items);
+
+    // the same, hungry: hunger below the full 20
+    public static void GivePlayerData(string file, int hunger, params Item[] items) => GivePlayerData(file, 32, hunger, items);
+
+    // the same, hurt too: health below the full 32
+    public static void GivePlayerData(string file, int health, int hunger, params Item[] items)
     {
         var inventory = new List<byte>();
         foreach (Item item in items)
@@ -41,7 +47,7 @@ public static class GameRun
             inventory.AddRange(BitConverter.GetBytes((ushort)bytes.Length));
             inventory.AddRange(bytes);
         }
-        var data = new PlayerData { pos = new UnityEngine.Vector3(0, 82, 0), inventoryData = inventory.ToArray(), playerHealth = 32, playerHunger = 20 };
+        var data = new PlayerData { pos = new UnityEngine.Vector3(0, 82, 0), inventoryData = inventory.ToArray(), playerHealth = health, playerHunger = hunger };
         var ms = new MemoryStream();
 #pragma warning disable SYSLIB0011
         new BinaryFormatter().Serialize(ms, data);

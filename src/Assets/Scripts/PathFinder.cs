@@ -22,7 +22,7 @@ public class CreaturePath
 
 public static class PathFinder
 {
-    public static int maxSearch = 4096;
+    private const int maxSearch = 4096;
 
     // Breadth-first search over standable blocks (air at feet and head, solid below) in world block coordinates.
     public static CreaturePath FindPath(Vector3 from, Vector3 to)

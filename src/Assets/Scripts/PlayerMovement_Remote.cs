@@ -20,6 +20,10 @@ public class PlayerMovement_Remote : MonoBehaviour
 
 	void Update()
 	{
+		if (Cursor.visible)
+		{
+			return;
+		}
 		float speed = RemoteRecv.RunA ? walkSpeed * runMultiplier : walkSpeed;
 		if (controller.isGrounded)
 		{
