@@ -55,6 +55,7 @@ public class EnvironmentTests
         string folder = GameRun.NewPlayerFolder("MOVE_MODE:1\nSTATS:2`3`0`0`0\n");
         using var player = new Live(folder, PlayerRun.PlayerDll);
         Step(player, GameRun.NewWorld.Concat(new[] { "click PlayWorld", "wait 200" }).ToArray());
+        player.WaitFor("addressDisplay: Receiver Address: ");
         Match shown = Regex.Match(player.Output, @"addressDisplay: Receiver Address: (\S+):(\d+)");
         Assert.Equal("127.0.0.1", shown.Groups[1].Value);
         int port = int.Parse(shown.Groups[2].Value);
