@@ -239,6 +239,7 @@ public static class GameScene
         editor.range = 6;
         editor.breakEffect = Hidden("breakEffect", root).AddComponent<BreakEffect>();
         player.AddComponent<PositionShare>().head = head.transform;
+        player.AddComponent<SurvivorHeadCheck>().head = head.transform;
         LocalPlayerPosSync posSync = player.AddComponent<LocalPlayerPosSync>();
         posSync.body = player.transform;
         posSync.head = head.transform;

@@ -76,4 +76,23 @@ public class SurvivalTests
         Assert.Equal(2, output.Split('\n').Count(l => l == "warphenge get 0_82_-2"));
         Assert.Equal(1, output.Split('\n').Count(l => l == "warphenge set 0_82_-2"));
     }
+
+    [Fact]
+    public void Drowning_HeadInWater_ShowsBreathAndHurts()
+    {
+        // The spawn chunk as the server keeps an edited one (area/: GZip of the RLE pairs): rock to y 81, water above the spawn
+        string folder = GameRun.NewPlayerFolder("");
+        var blocks = new ushort[8192];
+        for (int x = 0; x < 16; x++) for (int y = 0; y < 32; y++) for (int z = 0; z < 16; z++)
+            blocks[(x * 32 + y) * 16 + z] = (ushort)(y <= 17 ? 4 : x == 0 && z == 0 && y <= 21 ? 6 : 0);
+        byte[] pairs = CompressionUtility.RLECompression.Compress(blocks).SelectMany(BitConverter.GetBytes).ToArray();
+        Directory.CreateDirectory(Path.Combine(folder, "saves/W/area"));
+        File.WriteAllBytes(Path.Combine(folder, "saves/W/area/0_2_0.chunk"), CompressionUtility.GZipCompression.Compress(pairs));
+        string output = PlayerRun.Run(folder, "click PlayWorld", "wait 200", "wait 120", "screen", "wait 720", "screen");
+        List<string> s = GameRun.Screens(output);
+
+        Assert.Contains("breathBar: ", s[0]);
+        Assert.Contains("healthBar: 32", s[0]);
+        Assert.True(int.Parse(Regex.Match(s[1], @"healthBar: (\d+)").Groups[1].Value) < 32);   // out of breath after 8 s
+    }
 }
