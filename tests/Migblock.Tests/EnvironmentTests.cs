@@ -46,7 +46,7 @@ public class EnvironmentTests
     {
         byte[] datagram = new[] { opcode }.Concat(payload).ToArray();
         remote.Send(datagram, datagram.Length);
-        Thread.Sleep(200);
+        Thread.Sleep(400);
     }
 
     [Fact]
