@@ -2,26 +2,15 @@
 // the fields they fill, buttons after the method they call. The display character is the shared CharacterRig.
 using UnityEngine;
 using UnityEngine.UI;
+using static SceneParts;
 
 public static class CharacterEditorScene
 {
-    static GameObject Make(string name, GameObject parent)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.SetParent(parent.transform);
-        return go;
-    }
-
     static Slider MakeSlider(string name, GameObject parent, UnityEngine.Events.UnityAction action)
     {
-        Slider slider = Make(name, parent).AddComponent<Slider>();
+        Slider slider = SceneParts.MakeSlider(name, parent);
         slider.onValueChanged.AddListener(v => action());
         return slider;
-    }
-
-    static void MakeButton(string name, GameObject parent, UnityEngine.Events.UnityAction action)
-    {
-        Make(name, parent).AddComponent<Button>().onClick.AddListener(action);
     }
 
     public static void Compose()

@@ -4,40 +4,10 @@
 using UnityEngine;
 using UnityEngine.UI;
 using MigblockClient.Scripts;
+using static SceneParts;
 
 public static class GameScene
 {
-    static GameObject Make(string name, GameObject parent)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.SetParent(parent.transform);
-        return go;
-    }
-
-    static GameObject Hidden(string name, GameObject parent)
-    {
-        GameObject go = Make(name, parent);
-        go.SetActive(false);
-        return go;
-    }
-
-    static Text MakeText(string name, GameObject parent, string text = "")
-    {
-        Text t = Make(name, parent).AddComponent<Text>();
-        t.text = text;
-        return t;
-    }
-
-    static Slider MakeSlider(string name, GameObject parent)
-    {
-        return Make(name, parent).AddComponent<Slider>();
-    }
-
-    static void MakeButton(string name, GameObject parent, UnityEngine.Events.UnityAction action)
-    {
-        Make(name, parent).AddComponent<Button>().onClick.AddListener(action);
-    }
-
     static T Manager<T>(GameObject parent) where T : Component
     {
         return Make(typeof(T).Name, parent).AddComponent<T>();

@@ -3,32 +3,11 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
+using static SceneParts;
 
 public static class MenuScene
 {
     static GameObject root;
-
-    static GameObject Make(string name, GameObject parent)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.SetParent(parent.transform);
-        return go;
-    }
-
-    static Text MakeText(string name, GameObject parent)
-    {
-        return Make(name, parent).AddComponent<Text>();
-    }
-
-    static InputField MakeInput(string name, GameObject parent)
-    {
-        return Make(name, parent).AddComponent<InputField>();
-    }
-
-    static void MakeButton(string name, GameObject parent, UnityEngine.Events.UnityAction action)
-    {
-        Make(name, parent).AddComponent<Button>().onClick.AddListener(action);
-    }
 
     public static void Compose()
     {
