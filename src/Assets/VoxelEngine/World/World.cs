@@ -47,9 +47,13 @@ public class World : MonoBehaviour
     public void SetChunk(Chunk chunk)
     {
         chunks[chunk.location] = chunk;
-        if (!renderQueue.Contains(chunk.location))
+        ChunkLoc loc = chunk.location;
+        foreach (ChunkLoc next in new ChunkLoc[] { loc, new ChunkLoc(loc.X - 1, loc.Y, loc.Z), new ChunkLoc(loc.X + 1, loc.Y, loc.Z), new ChunkLoc(loc.X, loc.Y - 1, loc.Z), new ChunkLoc(loc.X, loc.Y + 1, loc.Z), new ChunkLoc(loc.X, loc.Y, loc.Z - 1), new ChunkLoc(loc.X, loc.Y, loc.Z + 1) })
         {
-            renderQueue.Add(chunk.location);
+            if ((next.Equals(loc) || ChunkRendered(next)) && !renderQueue.Contains(next))
+            {
+                renderQueue.Add(next);
+            }
         }
     }
 
