@@ -1,5 +1,8 @@
 using System.Diagnostics;
 
+// One test at a time: the player runs frames as fast as it can, so server replies must not wait on a busy machine
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Migblock.Tests;
 
 // Runs the player (stubs/Player) as the README starts it, in a folder of its own, with typed commands on stdin.
