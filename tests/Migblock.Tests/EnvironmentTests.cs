@@ -99,20 +99,13 @@ public class EnvironmentTests
     [Fact]
     public void Winter_FreezesWater_UnknownMoveModeIsStandard()
     {
-        string serverFolder = PlayerRun.NewFolder();
-        int port = GameRun.FreePort(false), udpPort = GameRun.FreePort(true);
-        File.WriteAllText(Path.Combine(serverFolder, "server-properties.ucsd"),
-            "HOST_ADDRESS:127.0.0.1\nHOST_PORT:" + port + "\nHOST_UDP_PORT:" + udpPort + "\nWORLD_NAME:world\nSEASON:2\n");
+        string serverFolder = GameRun.ServerFolder("SEASON:2\n", out string[] join);
         GameRun.GivePlayerData(Path.Combine(serverFolder, "world/playerdata/Player.dat"), StandardItems.BlockStack(6, 1));
-        string serverDll = Path.Combine(Path.GetDirectoryName(PlayerRun.PlayerDll), "InternalServer/migblock-server.dll");
-        using var server = new Live(serverFolder, serverDll);
-        server.WaitFor("listening");
+        using var server = GameRun.StartServer(serverFolder);
 
-        string output = PlayerRun.Run(GameRun.NewPlayerFolder("MOVE_MODE:7\n"),
-            "type newServer_Name Local", "type newServer_Address 127.0.0.1", "type newServer_Port " + port,
-            "type newServer_UdpPort " + udpPort, "click CreateServer", "click JoinServer", "wait 200",
+        string output = PlayerRun.Run(GameRun.NewPlayerFolder("MOVE_MODE:7\n"), join.Concat(new[] {
             "key Alpha9", "look 0 -6.5217391", "mouse 1", "wait 5", // water on the grass 2 ahead
-            "mouse 0 100", "wait 5", "key Alpha9", "screen");      // dig it where it stands
+            "mouse 0 100", "wait 5", "key Alpha9", "screen" }).ToArray());  // dig it where it stands
         server.WaitFor("leave Player");
 
         Assert.Contains("season 2", server.Output);

@@ -56,7 +56,27 @@ public static class GameRun
         File.WriteAllBytes(file, CompressionUtility.GZipCompression.Compress(ms.ToArray()));
     }
 
-    public static int FreePort(bool udp)
+    // A folder for a server stand-in started by hand on free loopback ports (its properties plus `more`), and the Menu
+    // commands that add it to the server list and join it
+    public static string ServerFolder(string more, out string[] join)
+    {
+        string folder = PlayerRun.NewFolder();
+        int port = FreePort(false), udpPort = FreePort(true);
+        File.WriteAllText(Path.Combine(folder, "server-properties.ucsd"),
+            "HOST_ADDRESS:127.0.0.1\nHOST_PORT:" + port + "\nHOST_UDP_PORT:" + udpPort + "\nWORLD_NAME:world\n" + more);
+        join = new[] { "type newServer_Name Local", "type newServer_Address 127.0.0.1", "type newServer_Port " + port,
+            "type newServer_UdpPort " + udpPort, "click CreateServer", "click JoinServer", "wait 200" };
+        return folder;
+    }
+
+    public static Live StartServer(string folder)
+    {
+        var server = new Live(folder, Path.Combine(Path.GetDirectoryName(PlayerRun.PlayerDll), "InternalServer/migblock-server.dll"));
+        server.WaitFor("listening");
+        return server;
+    }
+
+    static int FreePort(bool udp)
     {
         if (udp) { using var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)); return ((IPEndPoint)u.Client.LocalEndPoint).Port; }
         var t = new TcpListener(IPAddress.Loopback, 0);

@@ -70,16 +70,8 @@ public class GameTests
     [Fact]
     public void JoinServer_TwoPlayersSeeAndHitEachOther_Chat_Disconnect()
     {
-        string serverFolder = PlayerRun.NewFolder();
-        int port = GameRun.FreePort(false), udpPort = GameRun.FreePort(true);
-        File.WriteAllText(Path.Combine(serverFolder, "server-properties.ucsd"),
-            "HOST_ADDRESS:127.0.0.1\nHOST_PORT:" + port + "\nHOST_UDP_PORT:" + udpPort + "\nWORLD_NAME:world\n");
-        string serverDll = Path.Combine(Path.GetDirectoryName(PlayerRun.PlayerDll), "InternalServer/migblock-server.dll");
-        string[] join = { "type newServer_Name Local", "type newServer_Address 127.0.0.1", "type newServer_Port " + port,
-            "type newServer_UdpPort " + udpPort, "click CreateServer", "click JoinServer", "wait 200" };
-
-        using var server = new Live(serverFolder, serverDll);
-        server.WaitFor("listening");
+        string serverFolder = GameRun.ServerFolder("", out string[] join);
+        using var server = GameRun.StartServer(serverFolder);
         using var alice = new Live(NewPlayerFolder("USERNAME:Alice\n"), PlayerRun.PlayerDll);
         using var bob = new Live(NewPlayerFolder("USERNAME:Bob\n"), PlayerRun.PlayerDll);
 
