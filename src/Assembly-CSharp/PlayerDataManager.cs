@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using MigblockClient.Helix.FloatingOrigin;
@@ -61,10 +62,19 @@ public class PlayerDataManager : MonoBehaviour {
     PlayerData GetPlayerData(byte[] bdata) {
         byte[] data = CompressionUtility.GZipCompression.Decompress(bdata);
         BinaryFormatter bf = new BinaryFormatter();
+        bf.Binder = new PlayerDataBinder();
         MemoryStream ms = new MemoryStream();
         ms.Write(data, 0, data.Length);
         ms.Seek(0, SeekOrigin.Begin);
         return (PlayerData)bf.Deserialize(ms);
+    }
+
+    private sealed class PlayerDataBinder : SerializationBinder {
+        public override System.Type BindToType(string assemblyName, string typeName) {
+            if (typeName == typeof(PlayerData).FullName) return typeof(PlayerData);
+            if (typeName == typeof(Valvaria3).FullName) return typeof(Valvaria3);
+            throw new SerializationException("Unexpected type in player data: " + typeName);
+        }
     }
 }
 
