@@ -65,8 +65,8 @@ public class BackgroundServerLoader : MonoBehaviour
             File.Delete("init");
         }
 
-        int PORT = Random.Range(100, 200);
-        int PORT_UDP = Random.Range(100, 200);
+        int PORT = Random.Range(49152, 65536);
+        int PORT_UDP = Random.Range(49152, 65536);
         GlobalRuntimeValues.targetServerPort = PORT;
         GlobalRuntimeValues.targetServerPortUDP = PORT_UDP;
         File.WriteAllLines("server-properties.ucsd", new string[]{"HOST_ADDRESS:0.0.0.0",
@@ -86,9 +86,14 @@ public class BackgroundServerLoader : MonoBehaviour
         startProcess.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
         startProcess.Start();
 
-        while (!File.Exists("init"))
+        while (!File.Exists("init") && !startProcess.HasExited)
         {
             System.Threading.Thread.Sleep(16);
+        }
+
+        if (!File.Exists("init"))
+        {
+            return;
         }
 		
 		currentProcess = startProcess;
