@@ -83,7 +83,7 @@ public static partial class BaseMeshing
             chunk.visuUVs.Add(new Vector2(tileSize * (uvSet.NZ_X + 0.5f), tileSize * uvSet.NZ_Y + tileSize));
             chunk.visuUVs.Add(new Vector2(tileSize * (uvSet.NZ_X + 0.5f), tileSize * uvSet.NZ_Y));
         }
-        if (tempValue) {
+        if (tempValue || !chunk.IsSolid(x + 1, y, z)) {
             chunk.visuVertices.Add(new Vector3(x + 0f, y - .5f, z - .5f));
             chunk.visuVertices.Add(new Vector3(x + 0f, y + .5f, z - .5f));
             chunk.visuVertices.Add(new Vector3(x + 0f, y + .5f, z + .5f));
@@ -219,7 +219,7 @@ public static partial class BaseMeshing
             chunk.visuUVs.Add(new Vector2(tileSize * uvSet.PZ_X, tileSize * uvSet.PZ_Y + tileSize));
             chunk.visuUVs.Add(new Vector2(tileSize * uvSet.PZ_X, tileSize * uvSet.PZ_Y));
         }
-        if (tempValue) {
+        if (tempValue || !chunk.IsSolid(x, y, z - 1)) {
             chunk.visuVertices.Add(new Vector3(x - .5f, y - .5f, z - 0));
             chunk.visuVertices.Add(new Vector3(x - .5f, y + .5f, z - 0));
             chunk.visuVertices.Add(new Vector3(x + .5f, y + .5f, z - 0));
