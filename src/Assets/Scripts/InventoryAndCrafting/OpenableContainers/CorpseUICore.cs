@@ -18,7 +18,10 @@ public class CorpseUICore : MonoBehaviour
 
     private void Start()
     {
-        Initialize();
+        if (!initialized)
+        {
+            Initialize();
+        }
         Invoke("Render",0.1f);
     }
 
