@@ -98,11 +98,11 @@ public class PlayerMovementLaptop : MonoBehaviour
 
 		if (Input.GetKey(KeyCode.UpArrow))
 		{
-			head.Rotate(Vector3.left * (GlobalRuntimeValues.senst * 32) * Time.deltaTime);
+			PitchHead(-(GlobalRuntimeValues.senst * 32) * Time.deltaTime);
 		}
 		if (Input.GetKey(KeyCode.DownArrow))
 		{
-			head.Rotate(Vector3.right * (GlobalRuntimeValues.senst * 32) * Time.deltaTime);
+			PitchHead((GlobalRuntimeValues.senst * 32) * Time.deltaTime);
 		}
 		if (Input.GetKey(KeyCode.LeftArrow))
 		{
@@ -131,6 +131,14 @@ public class PlayerMovementLaptop : MonoBehaviour
 			viewFieldCache = viewFieldCache < 0f ? 0f : viewFieldCache;
 			headCam.fieldOfView = defaultFOV + viewFieldCache;
 		}
+	}
+
+	private void PitchHead(float delta)
+	{
+		float pitch = head.localEulerAngles.x;
+		if (pitch > 180f) pitch -= 360f;
+		pitch = Mathf.Clamp(pitch + delta, -90f, 90f);
+		head.localEulerAngles = new Vector3(pitch, head.localEulerAngles.y, head.localEulerAngles.z);
 	}
 
 	private float GetSpeed()
