@@ -49,18 +49,28 @@ public static class RemoteRecv
 		regenerated = false;
 		IPEndPoint mEP = new IPEndPoint(IPAddress.Parse(recvAddress), recvPort);
 		UdpClient mClient = new UdpClient(mEP);
-		while (true)
+		try
 		{
-			if (regenerated)
+			while (true)
 			{
-				mEP = new IPEndPoint(IPAddress.Parse(recvAddress), recvPort);
+				if (regenerated)
+				{
+					regenerated = false;
+					mClient.Close();
+					mEP = new IPEndPoint(IPAddress.Parse(recvAddress), recvPort);
+					mClient = new UdpClient(mEP);
+				}
+				if (shouldStop) break;
+				byte[] data = mClient.Receive(ref mEP);
+				ParsePacket(data);
 			}
-			if (shouldStop) break;
-			byte[] data = mClient.Receive(ref mEP);
-			ParsePacket(data);
 		}
-		Debug.Log("Remote Loop Over");
-		running = false;
+		finally
+		{
+			mClient.Close();
+			Debug.Log("Remote Loop Over");
+			running = false;
+		}
 	}
 
 	private static void ParsePacket(byte[] data)
