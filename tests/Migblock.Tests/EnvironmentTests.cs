@@ -20,7 +20,7 @@ public class EnvironmentTests
     public void SettingsApplyAtStart_LaptopMovement_DayClockSyncs()
     {
         string folder = GameRun.NewPlayerFolder("");
-        File.WriteAllText(Path.Combine(folder, "settings.cfg"), "RENDER_DISTANCE:2\nUSE_FG:0\nMOVE_MODE:2\n");
+        File.WriteAllText(Path.Combine(folder, "settings.cfg"), "RENDER_DISTANCE:2\nUSE_FG:0\nMOVE_MODE:2\nSET_TEXTURE_PACK:Gone\n"); // a pack no longer there: the default
         string output = PlayerRun.Run(folder, GameRun.NewWorld.Concat(new[] { "click PlayWorld", "wait 200",
             "look 0 -20", "mouse 0 80",                     // laptop mode: the mouse doesn't look, the gaze meets nothing
             "key W 60", "key DownArrow 24", "mouse 0 80",   // the arrow keys look down (and step back); dig the grass below

@@ -17,6 +17,8 @@ public class TexturePackLoader : MonoBehaviour
 	{
 		string setPackName = Settings.LoadSetting("SET_TEXTURE_PACK", "Default");
 		TexturePackAsset targetPack = System.Array.Find(texturePacks, (pack) => pack.packName == setPackName);
+		if (targetPack == null) targetPack = System.Array.Find(texturePacks, (pack) => pack.packName == "Default");
+		if (targetPack == null) return;
 		
         World.instance.chunkMaterial = targetPack.packMaterial;
         SVRenderer.material = targetPack.packMaterial;
