@@ -58,7 +58,8 @@ public class WorkstationTests
             PlaceAhead.Concat(new[] {
             "screen",
             "click Slot: 1", "click inSlot", "hover OSlot: 1", "screen",
-            "click OSlot: 3", "click topSlot", "click OSlot: 1", "click bottomSlot", "hover combineSlot", "screen",
+            "click OSlot: 3", "click topSlot", "click combineSlot",        // nothing to combine yet: the head stays
+            "click OSlot: 1", "click bottomSlot", "hover combineSlot", "screen",
             "click combineSlot", "click Slot: 5", "hover Slot: 6", "hover Slot: 5", "screen",
             "click Slot: 3", "click inSlot", "screen",
             "click inSlot", "click Slot: 3", "click Slot: 2", "click inSlot", "screen",

@@ -98,6 +98,10 @@ public class ToolbenchCore : MonoBehaviour
         {
             return;
         }
+        if (combineSlot.GetData().itemType == ItemType.Empty)
+        {
+            return;
+        }
         InventoryCore.instance.selectionPreview.SetData(combineSlot.GetData());
         topSlot.Clear();
         bottomSlot.Clear();
