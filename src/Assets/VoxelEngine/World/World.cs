@@ -137,6 +137,8 @@ public class World : MonoBehaviour
         }
         chunkObject.transform.position = new Vector3(chunk.position.x + FO.WX, chunk.position.y + FO.WY, chunk.position.z + FO.WZ);
 
+        MeshFilter meshFilter = chunkObject.GetComponent<MeshFilter>();
+        if (meshFilter.sharedMesh != null) { Destroy(meshFilter.sharedMesh); }
         Mesh mesh = new Mesh();
         mesh.vertices = chunk.visuVertices.ToArray();
         mesh.uv = chunk.visuUVs.ToArray();
@@ -144,6 +146,8 @@ public class World : MonoBehaviour
         mesh.RecalculateNormals();
         chunkObject.GetComponent<MeshFilter>().mesh = mesh;
 
+        MeshCollider meshCollider = chunkObject.GetComponent<MeshCollider>();
+        if (meshCollider.sharedMesh != null) { Destroy(meshCollider.sharedMesh); }
         Mesh collisionMesh = new Mesh();
         collisionMesh.vertices = chunk.collVertices.ToArray();
         collisionMesh.triangles = chunk.collTriangles.ToArray();
