@@ -27,6 +27,10 @@ public class CharacterEditorTests
         output = PlayerRun.Run(folder, "click CharacterEditor", "screen");
         Assert.Contains("hairColor_Slider_R: 0.25", output);
         Assert.Contains("skinColor_Slider_R: 0.95", output);
+
+        // Leaving without saving: the next visit shows the default character, not the unsaved edit
+        output = PlayerRun.Run(PlayerRun.NewFolder(), "click CharacterEditor", "slide hairColor_Slider_R 0.25", "click Exit", "click CharacterEditor", "screen");
+        Assert.Contains("hairColor_Slider_R: 0.69", output);
     }
 
     [Fact]

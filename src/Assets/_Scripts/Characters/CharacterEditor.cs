@@ -127,7 +127,7 @@ public class CharacterEditor : MonoBehaviour
             return;
         }
 
-        displayData = defaultData;
+        displayData = (CharacterDisplayData)USerialization.Deserialize<CharacterDisplayData>(USerialization.Serialize(defaultData));
     }
 
     // Leave the editor
