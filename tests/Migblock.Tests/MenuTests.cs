@@ -10,10 +10,11 @@ public class MenuTests
     {
         string folder = PlayerRun.NewFolder();
         string output = PlayerRun.Run(folder, "click CreateWorld", "type newWorld_Name My: World", "type newWorld_Seed 42", "click CreateWorld",
-            "type newWorld_Name Drawn", "click CreateWorld", "screen");
-        Assert.Equal(new[] { "Drawn", "My_ World" }, Directory.GetDirectories(Path.Combine(folder, "saves")).Select(Path.GetFileName).Order());
+            "type newWorld_Name Drawn", "click CreateWorld", "type newWorld_Name Lettered", "type newWorld_Seed abc", "click CreateWorld", "screen");
+        Assert.Equal(new[] { "Drawn", "Lettered", "My_ World" }, Directory.GetDirectories(Path.Combine(folder, "saves")).Select(Path.GetFileName).Order());
         Assert.Equal("42", File.ReadAllText(Path.Combine(folder, "saves/My_ World/seed.data")).Trim());
         Assert.InRange(int.Parse(File.ReadAllText(Path.Combine(folder, "saves/Drawn/seed.data"))), 0, 9998);
+        Assert.InRange(int.Parse(File.ReadAllText(Path.Combine(folder, "saves/Lettered/seed.data"))), 0, 9998); // a seed that is no number is drawn too
         Assert.True(Directory.Exists(Path.Combine(folder, "saves/My_ World/playerdata")));
         Assert.Contains("worldName: ", output);
     }

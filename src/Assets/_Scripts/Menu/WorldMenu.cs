@@ -31,7 +31,7 @@ public class WorldMenu : MonoBehaviour
     void Start ()
     {
         // Emergency fix
-        if (Directory.Exists("world")) Directory.Move("world", "saves/MyWorld");
+        if (Directory.Exists("world") && !Directory.Exists("saves/MyWorld")) { Directory.CreateDirectory("saves"); Directory.Move("world", "saves/MyWorld"); }
 
         // World diectory checkup
         WorldMenuFunctions.EnsureWorldsFolder();
@@ -114,7 +114,9 @@ public class WorldMenu : MonoBehaviour
         newWorld_Seed.text = (newWorld_Seed.text != "") ? newWorld_Seed.text : UnityEngine.Random.Range(0, 9999).ToString();
 
         // Create world
-        WorldMenuFunctions.CreateWorld(newWorld_Name.text, int.Parse(newWorld_Seed.text));
+        int seed;
+        if (!int.TryParse(newWorld_Seed.text, out seed)) seed = UnityEngine.Random.Range(0, 9999);
+        WorldMenuFunctions.CreateWorld(newWorld_Name.text, seed);
         CheckIndex();
 
         // Update worldIndex
