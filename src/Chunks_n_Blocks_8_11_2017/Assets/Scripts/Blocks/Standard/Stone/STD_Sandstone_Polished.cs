@@ -456,16 +456,16 @@ public override ushort HeightDirectionCheck(float height, float yPos, string dir
 		switch (direction) {
 			case "n": 
 			case "ne":
-				return (ushort)(blockID + 2);
+				return 647;
 			case "e": 
 			case "se":
-				return (ushort)(blockID);
+				return 643;
 			case "s": 
 			case "sw":
-				return (ushort)(blockID + 3);
+				return 652;
 			case "w": 
 			case "nw":
-				return (ushort)(blockID + 1);                       
+				return 644;                       
 		default:
 			return blockID;
 		}     
@@ -599,10 +599,10 @@ public override ushort HeightDirectionCheck(float height, float yPos, string dir
 		switch (direction) {
 			case "e": 
 			case "se":
-				return (ushort)(blockID + 1);
+				return 633;
 			case "w": 
 			case "nw":
-				return (ushort)(blockID + 1);                       
+				return 633;                       
 		default:
 			return blockID;
 		}     
