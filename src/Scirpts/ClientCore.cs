@@ -74,6 +74,7 @@ public static class ClientCore
     {
         lastException = "";
         ConnectToServer(GlobalRuntimeValues.targetServerAddress, GlobalRuntimeValues.targetServerPort);
+        if (!connected) { return; }
 
         //Log Into Account
         string login_request = Settings.LoadSetting("USERNAME", "Player") + '%' + LibVeltavia.Veltavia.Toxify(Settings.LoadSetting("PASSWORD", "1234")) + '%' + Application.version;
@@ -101,15 +102,13 @@ public static class ClientCore
         stream.Write(playerSpriteData, 0, playerSpriteData.Length);
 
         //Recieve Client ID
-        byte[] idBuffer = new byte[4];
-        stream.Read(idBuffer, 0, 4);
+        byte[] idBuffer = ReadPayload(stream, 4);
         chunkStream.Write(idBuffer, 0, 4);
         GlobalRuntimeValues.LocalClientID = System.BitConverter.ToInt32(idBuffer, 0);
 
         if (GlobalRuntimeValues.LocalClientID < 0)
         {
-            byte[] sizebuf = new byte[4];
-            stream.Read(sizebuf, 0, 4);
+            byte[] sizebuf = ReadPayload(stream, 4);
             int size = System.BitConverter.ToInt32(sizebuf, 0);
             byte[] error = ReadPayload(stream, size);
             LoadingScreen.instance.LoadError(System.Text.Encoding.ASCII.GetString(error));
@@ -118,8 +117,7 @@ public static class ClientCore
         }
 
         //Recieve Client Data
-        byte[] dataSizeBuffer = new byte[4];
-        stream.Read(dataSizeBuffer, 0, 4);
+        byte[] dataSizeBuffer = ReadPayload(stream, 4);
         int dataSize = System.BitConverter.ToInt32(dataSizeBuffer, 0);
 
         if (dataSize != -1)
