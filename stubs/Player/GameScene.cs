@@ -1,4 +1,4 @@
-// Stand-in for the Unity player (host program): the "Game" scene, composed in code (docs/jobs.md §2). Objects are named
+// Stand-in for the Unity player (host program): the "Game" scene, composed in code. Objects are named
 // after the fields they fill, buttons after the method they call; art is blank placeholders. Built inactive, wired,
 // then activated; GameStarter comes last, so every other Start has run when it connects.
 using UnityEngine;

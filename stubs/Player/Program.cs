@@ -1,5 +1,5 @@
 // Stand-in for the Unity player (host program): composes the scenes by name and runs frames, driven by the
-// commands typed on standard input (DESIGN.md "The player's typed commands"). The working folder is the current one.
+// commands typed on standard input (the README lists them). The working folder is the current one.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -154,7 +154,7 @@ public static class Program
                 return;
             }
 
-            // the mouse wheel (axis "Mouse ScrollWheel") for one frame: hotbar selection (E2)
+            // the mouse wheel (axis "Mouse ScrollWheel") for one frame: hotbar selection
             case "scroll":
             {
                 if (w.Length != 2 || !float.TryParse(w[1], out float d)) break;

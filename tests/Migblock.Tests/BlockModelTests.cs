@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// The block model (issue 3), in-process: a block id gives its data, a chunk's blocks give a mesh, a block id gives its icon.
+// The block model, in-process: a block id gives its data, a chunk's blocks give a mesh, a block id gives its icon.
 public class BlockModelTests
 {
     const ushort OakPlank = 237, OakSlabUpper = 238, OakSlabLower = 239;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// The character editor (docs/jobs.md A8) and the menu cosmetics (A10) typed into the player; the apparatus registry (K2) in-process.
+// The character editor and the menu cosmetics typed into the player; the apparatus registry in-process.
 public class CharacterEditorTests
 {
     [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// Settings at game start, movement modes, day and night, seasons, statistics (docs/jobs.md A9, C6, J1, J2, K1),
+// Settings at game start, movement modes, day and night, seasons, statistics,
 // typed into the player against the server stand-in; remote input is sent to 127.0.0.1 only.
 [Collection("servers")]
 public class EnvironmentTests

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// Game scene jobs (docs/jobs.md A5, A7, B1-B4, C1-C5, D1, D2, I1-I4), typed into the player as a user would, against the
+// Game scene jobs, typed into the player as a user would, against the
 // server stand-in: the internal one that single-player starts (its printed lines reach the player's output), or one
 // started by hand. Every test that starts a server is in this one collection: the internal server draws its ports from 100-199.
 [Collection("servers")]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// Item jobs (docs/jobs.md E1-E6, D3, D4, J3) typed into the player against the internal server, starting from seeded
+// Item jobs typed into the player against the internal server, starting from seeded
 // player data. Looking 45 degrees down (look 0 -6.5217391) aims at the grass 2 blocks ahead; 26.0869565 turns 180 degrees.
 [Collection("servers")]
 public class ItemTests

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// Menu scene jobs (docs/jobs.md A1-A4, A6), typed into the player as a user would.
+// Menu scene jobs, typed into the player as a user would.
 public class MenuTests
 {
     [Fact]

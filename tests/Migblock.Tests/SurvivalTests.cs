@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// Survival (docs/jobs.md H1-H4), corpses (G2) and the Warphenge (J4), typed into the player as a user would.
+// Survival, corpses and the Warphenge, typed into the player as a user would.
 [Collection("servers")]
 public class SurvivalTests
 {

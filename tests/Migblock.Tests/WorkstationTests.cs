@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Migblock.Tests;
 
-// Workstations and chests (docs/jobs.md F1-F7, G1), typed into the player as a user would: the benches are placed 2
+// Workstations and chests, typed into the player as a user would: the benches are placed 2
 // blocks ahead of the spawn (looking 45 degrees down) and right-clicked; items are moved by clicking slots and read off
 // the tooltip a hover shows (`btitle` names a block, `title` a thing) and the server's printed edits.
 [Collection("servers")]

@@ -7,7 +7,7 @@ public static class BlockIndex
 {
     private static BlockData unknown = new BlockData();
 
-    // Classes whose id another class holds (docs/jobs.md §4): the snapshot copies in Chunks_n_Blocks_8_11_2017 give
+    // Classes whose id another class holds: the snapshot copies in Chunks_n_Blocks_8_11_2017 give
     // the polished sandstone walls 632/633, which the scalebrick walls hold, and its stairs_NZ 652, the sandstone bricks' id
     private static readonly System.Type[] duplicates = new System.Type[]
     {
