@@ -29,7 +29,7 @@ public class LoadingScreen : MonoBehaviour {
             if (!World.instance.PositionIsRendered(GetX(), GetY(), GetZ())) {
                 return;
             }
-            if (!Helix.IdIsOpaque(World.instance[GetX(), GetY(), GetZ()])) {
+            if (!Helix.IdIsTransparent(World.instance[GetX(), GetY(), GetZ()])) {
                 PlayerRef.transform.position += new Vector3(Random.Range(-1, 2), 1, Random.Range(-1, 2));
                 return;
             }

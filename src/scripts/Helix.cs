@@ -2,10 +2,6 @@ public static class Helix
 {
     static ushort[] grassKillingIds = new ushort[]{6};
 
-    public static bool IdIsOpaque(ushort blockId){
-        return !BlockIndex.Get(blockId).solid;
-    }
-
     public static bool IdIsTransparent(ushort blockId){
         return !BlockIndex.Get(blockId).solid;
     }

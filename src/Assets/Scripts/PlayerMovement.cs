@@ -80,7 +80,7 @@ public class PlayerMovement : MonoBehaviour
 				moveDirection.y = -0.1f;
 			}
 		}
-		if (Helix.IdIsOpaque(World.instance[Mathf.RoundToInt(transform.position.x) - FloatingOrigin.FO.WX, Mathf.RoundToInt(transform.position.y - 0.5f) - FloatingOrigin.FO.WY, Mathf.RoundToInt(transform.position.z) - FloatingOrigin.FO.WZ]))
+		if (Helix.IdIsTransparent(World.instance[Mathf.RoundToInt(transform.position.x) - FloatingOrigin.FO.WX, Mathf.RoundToInt(transform.position.y - 0.5f) - FloatingOrigin.FO.WY, Mathf.RoundToInt(transform.position.z) - FloatingOrigin.FO.WZ]))
 		{
 			moveDirection.y -= InWater() ? 0.032f : gravity * Time.deltaTime;
 			controller.Move(moveDirection * Time.deltaTime);

@@ -87,7 +87,7 @@ public class BlockEditController : MonoBehaviour
 			NetworkMessenger.SwingHand();
             interactionDelay = 0.32f;
 
-            if (!Helix.IdIsOpaque(World.instance[Mathf.RoundToInt(transform.position.x) - FloatingOrigin.FO.WX, Mathf.RoundToInt(transform.position.y + 0.5f) - FloatingOrigin.FO.WY, Mathf.RoundToInt(transform.position.z) - FloatingOrigin.FO.WZ]))
+            if (!Helix.IdIsTransparent(World.instance[Mathf.RoundToInt(transform.position.x) - FloatingOrigin.FO.WX, Mathf.RoundToInt(transform.position.y + 0.5f) - FloatingOrigin.FO.WY, Mathf.RoundToInt(transform.position.z) - FloatingOrigin.FO.WZ]))
             {
                 World.instance.LocalEditBlock(Mathf.RoundToInt(transform.position.x) - FloatingOrigin.FO.WX, Mathf.RoundToInt(transform.position.y + 0.5f) - FloatingOrigin.FO.WY, Mathf.RoundToInt(transform.position.z) - FloatingOrigin.FO.WZ, 0);
                 return;

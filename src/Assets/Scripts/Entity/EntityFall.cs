@@ -21,7 +21,7 @@ public class EntityFall : MonoBehaviour
         {
             return;
         }
-        if (!Helix.IdIsOpaque(World.instance[GetX(),GetY()-1,GetZ()]))
+        if (!Helix.IdIsTransparent(World.instance[GetX(),GetY()-1,GetZ()]))
         {
             return;
         }
