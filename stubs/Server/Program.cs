@@ -34,7 +34,7 @@ static class Server
         if (File.Exists(seedFile)) seed = int.Parse(File.ReadAllText(seedFile).Trim());
         if (props.TryGetValue("SEASON", out string season)) seasonId = int.Parse(season);
         string corpseFolder = Path.Combine(world, "corpses");
-        if (Directory.Exists(corpseFolder)) foreach (string f in Directory.GetFiles(corpseFolder).Order()) corpses.Add(File.ReadAllBytes(f));
+        if (Directory.Exists(corpseFolder)) foreach (string f in Directory.GetFiles(corpseFolder, "*.dat").Order()) corpses.Add(File.ReadAllBytes(f));
 
         int port = int.Parse(props["HOST_PORT"]), udpPort = int.Parse(props["HOST_UDP_PORT"]);
         TcpListener listener = new TcpListener(address, port);
@@ -120,7 +120,9 @@ static class Server
         lock (gate)
         {
             Directory.CreateDirectory(Path.Combine(world, folder));
-            File.WriteAllBytes(Path.Combine(world, folder, name), data);
+            string path = Path.Combine(world, folder, name);
+            File.WriteAllBytes(path + ".part", data);   // whole or not at all, should the server be stopped while it writes
+            File.Move(path + ".part", path, true);
         }
     }
 }
