@@ -98,7 +98,7 @@ public class ToolbenchCore : MonoBehaviour
         {
             return;
         }
-        if (combineSlot.GetData().itemType == ItemType.Empty)
+        if (combineSlot.Empty())
         {
             return;
         }
