@@ -144,14 +144,14 @@ public class World : MonoBehaviour
         mesh.uv = chunk.visuUVs.ToArray();
         mesh.triangles = chunk.visuTriangles.ToArray();
         mesh.RecalculateNormals();
-        chunkObject.GetComponent<MeshFilter>().mesh = mesh;
+        meshFilter.mesh = mesh;
 
         MeshCollider meshCollider = chunkObject.GetComponent<MeshCollider>();
         if (meshCollider.sharedMesh != null) { Destroy(meshCollider.sharedMesh); }
         Mesh collisionMesh = new Mesh();
         collisionMesh.vertices = chunk.collVertices.ToArray();
         collisionMesh.triangles = chunk.collTriangles.ToArray();
-        chunkObject.GetComponent<MeshCollider>().sharedMesh = collisionMesh;
+        meshCollider.sharedMesh = collisionMesh;
     }
 
     // Puts every chunk object back at its world position after the floating origin moved
