@@ -8,7 +8,7 @@ namespace Migblock.Tests;
 
 // Game scene jobs, typed into the player as a user would, against the
 // server stand-in: the internal one that single-player starts (its printed lines reach the player's output), or one
-// started by hand. Every test that starts a server is in this one collection: the internal server draws its ports from 100-199.
+// started by hand. Every test that starts a server is in this one collection: the internal server draws its ports from 49152-65535.
 [Collection("servers")]
 public class GameTests
 {
