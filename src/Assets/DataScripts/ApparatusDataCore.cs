@@ -57,11 +57,3 @@ public static class ApparatusIndex
 		else return new ApparatusData();
 	}
 }
-
-public class OnLoadApparatusLoader : MonoBehaviour
-{
-	private void Start ()
-	{
-		ApparatusIndex.InitializeApparatuses();
-	}
-}

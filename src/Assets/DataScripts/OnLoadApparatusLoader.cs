@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class OnLoadApparatusLoader : MonoBehaviour
+{
+	private void Start ()
+	{
+		ApparatusIndex.InitializeApparatuses();
+	}
+}
