@@ -176,9 +176,10 @@ public static class Program
                 return;
             }
 
+            // frames run as fast as they can; a waited one also lets 1 ms pass, so the server's replies come within them
             case "wait":
                 if (w.Length != 2 || !int.TryParse(w[1], out n)) break;
-                Frames(n);
+                for (int i = 0; i < Math.Max(n, 1); i++) { Frames(1); System.Threading.Thread.Sleep(1); }
                 return;
         }
 
